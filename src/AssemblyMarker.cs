@@ -1,0 +1,4 @@
+namespace Platform.RenraVik.Contracts;
+
+// Marker class for assembly scanning
+public sealed record AssemblyMarker;
